@@ -1,0 +1,15 @@
+using System;
+using UnityEngine;
+[Serializable]
+public partial class SimpleMeshCombine : MonoBehaviour
+{
+	public SimpleMeshCombine()
+	{
+		// Default name for the combined mesh until another is assigned.
+		this.meshName = "Combined_Meshes";
+	}
+	
+	public virtual void Main()
+	{
+	}
+}
