@@ -3,6 +3,8 @@ using UnityEngine;
 [Serializable]
 public partial class SimpleMeshCombine : MonoBehaviour
 {
+	public string meshName;
+	
 	public SimpleMeshCombine()
 	{
 		// Default name for the combined mesh until another is assigned.
