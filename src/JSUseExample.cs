@@ -9,7 +9,7 @@ public class JSUseExample : MonoBehaviour
 	
 	public virtual void OnGUI()
 	{
-		if (GUI.Button(new Rect((float)10, (float)70, (float)200, (float)70), "Connect"))
+		if (GUI.Button(new Rect(10, 70, 200, 70), "Connect"))
 		{
 			// Must match the receiving method's spelling exactly; if no component receives it,
 			// Unity logs an error.
